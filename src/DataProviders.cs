@@ -1,0 +1,7 @@
+namespace trade_belrilix.idataprovider
+{
+   class Globals
+    {
+        public static IDataProvider DataProvider;
+    }
+}
