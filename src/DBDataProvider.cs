@@ -32,6 +32,6 @@ INNER JOIN Manufacturer m ON p.ManufacturerID = m.ManufacturerID";
                 return conn.Query<Product>(query).AsList();
             }
         }
-        static string connectionString = "Server=db.example; User ID=app_user; Password=<password>; Database=trade_db";
+        static string connectionString = System.Environment.GetEnvironmentVariable("TRADE_DB") ?? "Server=db.example; User ID=app_user; Password=<password>; Database=trade_db";
     }
 }
