@@ -25,11 +25,11 @@ SELECT
     p.ProductQuantityInStock,
     c.CategoryName AS ProductCategoryName,
     m.ManufacturerName AS ManufacturerName,
-    CONCAT('file:///C:/Users/user/source/repos/trade_belrilix/trade_belrilix/bin/Debug/net8.0-windows/photo/', p.ProductArticleNumber, '.jpg') AS ProductPhotoPath
+    CONCAT(@PhotoFolder, p.ProductArticleNumber, '.jpg') AS ProductPhotoPath
 FROM Product p
 INNER JOIN Category c ON p.ProductCategoryID = c.CategoryID
 INNER JOIN Manufacturer m ON p.ManufacturerID = m.ManufacturerID";
-                return conn.Query<Product>(query).AsList();
+                return conn.Query<Product>(query, new { PhotoFolder = new System.Uri(System.AppContext.BaseDirectory + "photo/").AbsoluteUri }).AsList();
             }
         }
         static string connectionString = System.Environment.GetEnvironmentVariable("TRADE_DB") ?? "Server=db.example; User ID=app_user; Password=<password>; Database=trade_db";

@@ -19,7 +19,7 @@ namespace trade_belrilix.classes
 
         public Product()
         {
-            ProductPhotoPath = @"file:///C:/Users/user/source/repos/trade_belrilix/trade_belrilix/bin/Debug/net8.0-windows/photo/" + ProductArticleNumber + ".jpg";
+            ProductPhotoPath = new System.Uri(System.AppContext.BaseDirectory + "photo/").AbsoluteUri + ProductArticleNumber + ".jpg";
         }
     }
 }

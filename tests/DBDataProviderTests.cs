@@ -34,7 +34,7 @@ INSERT INTO Product (ProductArticleNumber, ProductDescription, ProductName, Prod
                 (shoes.ProductName, shoes.ProductCategoryName, shoes.ManufacturerName, shoes.ProductCost, shoes.ProductDiscountAmount, shoes.ProductQuantityInStock));
             Assert.Equal(("Одежда", "Kari", 3000m, (byte?)null, (string)null),
                 (jacket.ProductCategoryName, jacket.ManufacturerName, jacket.ProductCost, jacket.ProductDiscountAmount, jacket.ProductDescription));
-            Assert.EndsWith("/photo/A112T4.jpg", shoes.ProductPhotoPath);
+            Assert.Equal(new System.Uri(System.AppContext.BaseDirectory + "photo/A112T4.jpg").AbsoluteUri, shoes.ProductPhotoPath);
         }
     }
 }
