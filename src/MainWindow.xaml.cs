@@ -20,7 +20,7 @@ namespace trade_belrilix
 
             Globals.DataProvider = new DBDataProvider();
 
-            ProductList = (List<Product>)Globals.DataProvider.getProduct(); ;
+            ProductList = (List<Product>)Globals.DataProvider.getProduct();
         }
         public List<Product> productList { get; set; }
 
